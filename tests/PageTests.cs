@@ -36,4 +36,21 @@ public class PageTests
         }
     }
 
+    [Fact]
+    public void MainWindowHostsBothPagesWhole()
+    {
+        using (Form window = Program.CreateMainWindow())
+        using (DriveSelectForm alone = new DriveSelectForm())
+        {
+            window.Show();
+            TabControl tabs = window.Controls.OfType<TabControl>().Single();
+            Form[] pages = tabs.TabPages.Cast<TabPage>().Select(tab => (Form)tab.Controls[0]).ToArray();
+
+            Assert.IsType<DriveSelectForm>(pages[0]);
+            Assert.IsType<AboutForm>(pages[1]);
+            Assert.Equal(pages.Select(page => page.Text), tabs.TabPages.Cast<TabPage>().Select(tab => tab.Text));
+            Assert.Equal(alone.Size, pages[0].Size);
+            Assert.NotEmpty(pages[0].Controls.OfType<ComboBox>().Single().Items);
+        }
+    }
 }
