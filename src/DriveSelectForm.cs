@@ -7,7 +7,7 @@ using System.Drawing;
 public sealed class DriveSelectForm : Form
 {
     private System.ComponentModel.IContainer components;
-    private ComboBox cmbComoBox;
+    private ComboBox cmbDrive;
     private Label lblDrive;
     private PictureBox picLogo;
     private Label lblDescription;
@@ -28,18 +28,18 @@ public sealed class DriveSelectForm : Form
     {
         try
         {
-            cmbComoBox.Items.Add(StringLookup.ca(882425463));
+            cmbDrive.Items.Add(StringLookup.ca(882425463));
 
             // Setting the index raises SelectedValueChanged, so SelectedDrive holds the first
             // entry's text before the user picks.
-            cmbComoBox.SelectedIndex = 0;
+            cmbDrive.SelectedIndex = 0;
 
             foreach (DriveInfo drive in sürücüler)
             {
                 try
                 {
                     // Caught per drive, so one failing entry does not stop the rest being listed.
-                    cmbComoBox.Items.Add(drive.Name);
+                    cmbDrive.Items.Add(drive.Name);
                 }
                 catch
                 {
@@ -52,12 +52,12 @@ public sealed class DriveSelectForm : Form
         }
     }
 
-    private void cmbComoBox_SelectedValueChanged(object sender, EventArgs e)
+    private void cmbDrive_SelectedValueChanged(object sender, EventArgs e)
     {
         try
         {
 
-            SelectionState.SelectedDrive = cmbComoBox.Text;
+            SelectionState.SelectedDrive = cmbDrive.Text;
 
         }
         catch (Exception)
@@ -80,22 +80,22 @@ public sealed class DriveSelectForm : Form
     private void InitializeComponent()
     {
         System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DriveSelectForm));
-        this.cmbComoBox = new ComboBox();
+        this.cmbDrive = new ComboBox();
         this.lblDrive = new Label();
         this.picLogo = new PictureBox();
         this.lblDescription = new Label();
         ((System.ComponentModel.ISupportInitialize)this.picLogo).BeginInit();
         this.SuspendLayout();
         // 
-        // cmbComoBox
+        // cmbDrive
         // 
-        this.cmbComoBox.DropDownStyle = ComboBoxStyle.DropDownList;
-        this.cmbComoBox.FormattingEnabled = true;
-        this.cmbComoBox.Location = new Point(202, 236);
-        this.cmbComoBox.Name = StringLookup.ca(882424676);
-        this.cmbComoBox.Size = new Size(121, 21);
-        this.cmbComoBox.TabIndex = 8;
-        this.cmbComoBox.SelectedValueChanged += new EventHandler(this.cmbComoBox_SelectedValueChanged);
+        this.cmbDrive.DropDownStyle = ComboBoxStyle.DropDownList;
+        this.cmbDrive.FormattingEnabled = true;
+        this.cmbDrive.Location = new Point(202, 236);
+        this.cmbDrive.Name = StringLookup.ca(882424676);
+        this.cmbDrive.Size = new Size(121, 21);
+        this.cmbDrive.TabIndex = 8;
+        this.cmbDrive.SelectedValueChanged += new EventHandler(this.cmbDrive_SelectedValueChanged);
         // 
         // lblDrive
         // 
@@ -131,7 +131,7 @@ public sealed class DriveSelectForm : Form
         this.AutoScaleMode = AutoScaleMode.Font;
         this.BackColor = Color.WhiteSmoke;
         this.ClientSize = new Size(654, 282);
-        this.Controls.Add(this.cmbComoBox);
+        this.Controls.Add(this.cmbDrive);
         this.Controls.Add(this.lblDrive);
         this.Controls.Add(this.picLogo);
         this.Controls.Add(this.lblDescription);
