@@ -24,7 +24,7 @@ public sealed class DriveSelectForm : Form
         InitializeComponent();
     }
 
-    private void FModern_Shown(object sender, EventArgs e)
+    private void DriveSelectForm_Load(object sender, EventArgs e)
     {
         try
         {
@@ -140,7 +140,7 @@ public sealed class DriveSelectForm : Form
         this.Name = StringLookup.ca(882425435);
         this.StartPosition = FormStartPosition.CenterScreen;
         this.Text = StringLookup.ca(882425435);
-        this.Load += new EventHandler(this.FModern_Shown);
+        this.Load += new EventHandler(this.DriveSelectForm_Load);
         ((System.ComponentModel.ISupportInitialize)this.picLogo).EndInit();
         this.ResumeLayout(false);
         this.PerformLayout();
