@@ -18,7 +18,7 @@ public sealed class DriveSelectForm : Form
     /// </summary>
     DriveInfo[] sürücüler = DriveInfo.GetDrives();
     #endregion
-    #region Button_Endregion
+    #region Constructor and events
     public DriveSelectForm()
     {
         InitializeComponent();
